@@ -165,8 +165,9 @@ namespace Ice.Lib.Framework
                 }
                 else if (parts.Length == 2 && trans.Views.TryGetValue(parts[0], out view) && view.dataView.Table.Columns.Contains(parts[1]))
                 {
-                    object nullValue = view.dataView.Table.Columns[parts[1]].DataType == typeof(string) ? null : "";
-                    control.DataBindings.Add("Text", view.Source, parts[1], true, DataSourceUpdateMode.OnPropertyChanged, nullValue);
+                    bool text = view.dataView.Table.Columns[parts[1]].DataType == typeof(string);
+                    control.DataBindings.Add("Text", view.Source, parts[1], true, DataSourceUpdateMode.OnPropertyChanged)
+                        .Parse += (s, e) => { if (!text && "".Equals(e.Value)) e.Value = DBNull.Value; };
                     boundControls.Add(control);
                     if (control is EpiTextBox box && box.EpiKeyField)
                     {
@@ -213,8 +214,10 @@ namespace Ice.Lib.Framework
                 dialog.Controls.AddRange(new Control[] { grid, buttons });
                 dialog.AcceptButton = ok;
                 dialog.CancelButton = cancel;
-                if (dialog.ShowDialog() != DialogResult.OK) return new DataRow[0];
-                return grid.SelectedRows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem).Row).ToArray();
+                DataRow[] chosen = new DataRow[0];
+                ok.Click += (s, e) => chosen = grid.SelectedRows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem).Row).ToArray();
+                dialog.ShowDialog();
+                return chosen;
             }
         }
     }

@@ -102,5 +102,110 @@ namespace Tests
             Retrieve(again, "VALVE");
             Assert.Equal("VALVE|Valve fitting|", Shown(again));
         }
+
+        [Fact]
+        public void ChangedTypeIsStored()
+        {
+            Form form = Open();
+            Add(form, "PUMP", "Pump installation", "12");
+            Get(form, "txtDescription").Text = "Pump fitting";
+            Get(form, "numFSAServiceOrderTemplate").Text = "";
+            Click(form, "Save");
+
+            Form again = Open();
+            Retrieve(again, "PUMP");
+            Assert.Equal("PUMP|Pump fitting|", Shown(again));
+        }
+
+        [Fact]
+        public void UnknownCodeIsRefusedAndTheScreenStaysUsable()
+        {
+            Add(Open(), "PUMP", "Pump installation", "12");
+            Form form = Open();
+            Retrieve(form, "NONE");
+            Assert.Equal(new[] { "Type Code NONE is not stored." }, messages);
+            Assert.True(Get(form, "txtKeyField").Enabled);
+            Retrieve(form, "PUMP");
+            Assert.Equal("PUMP|Pump installation|12", Shown(form));
+            Assert.False(Get(form, "txtKeyField").Enabled);
+        }
+
+        [Fact]
+        public void SaveRefusesAnEmptyOrStoredTypeCode()
+        {
+            Form form = Open();
+            Add(form, "", "No code", "");
+            Assert.Equal(new[] { "Type Code is required." }, messages);
+            Assert.False(File.Exists(store));
+            Assert.True(Get(form, "txtKeyField").Enabled);
+            Get(form, "txtKeyField").Text = "PUMP";
+            Click(form, "Save");
+            Add(form, "PUMP", "Another pump", "");
+            Assert.Equal("Type Code PUMP is already stored.", messages.Last());
+
+            Form again = Open();
+            Retrieve(again, "PUMP");
+            Assert.Equal("PUMP|No code|", Shown(again));
+            Assert.Equal(1, ((DataGridView)Get(again, "grdList")).Rows.Count);
+        }
+
+        [Fact]
+        public void SearchLoadsTheChosenStoredTypes()
+        {
+            Form form = Open();
+            Add(form, "PUMP", "Pump installation", "12");
+            Add(form, "VALVE", "Valve fitting", "");
+            Click(form, "Clear");
+            List<string> listed = new List<string>();
+            EpiSingleViewTransaction.ChooseRows = found =>
+            {
+                listed.AddRange(found.Rows.Cast<DataRow>().Select(r => (string)r["TypeCode"]));
+                return found.Rows.Cast<DataRow>().ToArray();
+            };
+            ((Button)Get(form, "btnKeyField")).PerformClick();
+            Assert.Equal(new[] { "PUMP", "VALVE" }, listed);
+            Assert.Equal("PUMP|Pump installation|12", Shown(form));
+            Assert.Equal(2, ((DataGridView)Get(form, "grdList")).Rows.Count);
+
+            EpiSingleViewTransaction.ChooseRows = found => new DataRow[0];
+            ((Button)Get(form, "btnKeyField")).PerformClick();
+            Assert.Equal(2, ((DataGridView)Get(form, "grdList")).Rows.Count);
+        }
+
+        [Fact]
+        public void PickingARowInTheListShowsItOnTheDetail()
+        {
+            Form form = Open();
+            Add(form, "PUMP", "Pump installation", "12");
+            Add(form, "VALVE", "Valve fitting", "");
+            DataGridView grid = (DataGridView)Get(form, "grdList");
+            grid.CurrentCell = grid.Rows[0].Cells["TypeCode"];
+            Assert.Equal("PUMP|Pump installation|12", Shown(form));
+        }
+
+        [Fact]
+        public void DeletedTypeIsGoneFromTheStore()
+        {
+            Form form = Open();
+            Add(form, "PUMP", "Pump installation", "12");
+            Add(form, "VALVE", "Valve fitting", "");
+            Click(form, "Delete");
+            Assert.Equal("PUMP|Pump installation|12", Shown(form));
+
+            Form again = Open();
+            Retrieve(again, "VALVE");
+            Assert.Equal(new[] { "Type Code VALVE is not stored." }, messages);
+        }
+
+        [Fact]
+        public void ClearEmptiesTheScreen()
+        {
+            Form form = Open();
+            Add(form, "PUMP", "Pump installation", "12");
+            Click(form, "Clear");
+            Assert.Equal("||", Shown(form));
+            Assert.Equal(0, ((DataGridView)Get(form, "grdList")).Rows.Count);
+            Assert.True(Get(form, "txtKeyField").Enabled);
+        }
     }
 }
