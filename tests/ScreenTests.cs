@@ -64,6 +64,14 @@ namespace Tests
             Click(form, "Save");
         }
 
+        private Form OpenWithPumpAndValve()
+        {
+            Form form = Open();
+            Add(form, "PUMP", "Pump installation", "12");
+            Add(form, "VALVE", "Valve fitting", "");
+            return form;
+        }
+
         private static string Shown(Form form) =>
             string.Join("|", new[] { "txtKeyField", "txtDescription", "numFSAServiceOrderTemplate" }.Select(n => Get(form, n).Text));
 
@@ -89,9 +97,7 @@ namespace Tests
         [Fact]
         public void AddedTypesAreStoredAndRetrievedAfterRestart()
         {
-            Form form = Open();
-            Add(form, "PUMP", "Pump installation", "12");
-            Add(form, "VALVE", "Valve fitting", "");
+            Form form = OpenWithPumpAndValve();
             Assert.Empty(messages);
             Assert.False(Get(form, "txtKeyField").Enabled);
 
@@ -152,9 +158,7 @@ namespace Tests
         [Fact]
         public void SearchLoadsTheChosenStoredTypes()
         {
-            Form form = Open();
-            Add(form, "PUMP", "Pump installation", "12");
-            Add(form, "VALVE", "Valve fitting", "");
+            Form form = OpenWithPumpAndValve();
             Click(form, "Clear");
             List<string> listed = new List<string>();
             EpiSingleViewTransaction.ChooseRows = found =>
@@ -175,9 +179,7 @@ namespace Tests
         [Fact]
         public void PickingARowInTheListShowsItOnTheDetail()
         {
-            Form form = Open();
-            Add(form, "PUMP", "Pump installation", "12");
-            Add(form, "VALVE", "Valve fitting", "");
+            Form form = OpenWithPumpAndValve();
             DataGridView grid = (DataGridView)Get(form, "grdList");
             grid.CurrentCell = grid.Rows[0].Cells["TypeCode"];
             Assert.Equal("PUMP|Pump installation|12", Shown(form));
@@ -186,9 +188,7 @@ namespace Tests
         [Fact]
         public void DeletedTypeIsGoneFromTheStore()
         {
-            Form form = Open();
-            Add(form, "PUMP", "Pump installation", "12");
-            Add(form, "VALVE", "Valve fitting", "");
+            Form form = OpenWithPumpAndValve();
             Click(form, "Delete");
             Assert.Equal("PUMP|Pump installation|12", Shown(form));
 
