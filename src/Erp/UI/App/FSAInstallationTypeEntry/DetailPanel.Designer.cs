@@ -31,10 +31,10 @@ namespace Erp.UI.App.FSAInstallationTypeEntry
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DetailPanel));
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
             this.btnKeyField = new Ice.Lib.Framework.EpiButton();
             this.txtKeyField = new Ice.Lib.Framework.EpiTextBox();
             this.groupBox1 = new Ice.Lib.Framework.EpiGroupBox();
@@ -98,8 +98,8 @@ namespace Erp.UI.App.FSAInstallationTypeEntry
             // numFSAServiceOrderTemplate
             // 
             this.numFSAServiceOrderTemplate.AlwaysInEditMode = true;
-            appearance3.ForeColorDisabled = System.Drawing.SystemColors.WindowText;
-            this.numFSAServiceOrderTemplate.Appearance = appearance3;
+            appearance2.ForeColorDisabled = System.Drawing.SystemColors.WindowText;
+            this.numFSAServiceOrderTemplate.Appearance = appearance2;
             this.numFSAServiceOrderTemplate.DBColumn = "FSATemplateServiceOrderID";
             this.numFSAServiceOrderTemplate.EpiBinding = "FSAInstallationType.FSATemplateServiceOrderID";
             this.numFSAServiceOrderTemplate.EpiGuid = "5b47d93f-39ad-4971-8995-692f12163f50";
@@ -114,8 +114,8 @@ namespace Erp.UI.App.FSAInstallationTypeEntry
             // 
             // lblFSAServiceOrderTemplate
             // 
-            resources.ApplyResources(appearance4, "appearance3");
-            this.lblFSAServiceOrderTemplate.Appearance = appearance4;
+            resources.ApplyResources(appearance3, "appearance3");
+            this.lblFSAServiceOrderTemplate.Appearance = appearance3;
             this.lblFSAServiceOrderTemplate.EpiGuid = "a18ad805-4101-4850-913c-e456c888fcba";
             this.lblFSAServiceOrderTemplate.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.lblFSAServiceOrderTemplate.Location = new System.Drawing.Point(9, 78);
@@ -126,8 +126,8 @@ namespace Erp.UI.App.FSAInstallationTypeEntry
             // 
             // txtDescription
             // 
-            resources.ApplyResources(appearance5, "appearance4");
-            this.txtDescription.Appearance = appearance5;
+            resources.ApplyResources(appearance4, "appearance4");
+            this.txtDescription.Appearance = appearance4;
             this.txtDescription.AutoSize = false;
             this.txtDescription.DBColumn = "Description";
             this.txtDescription.EpiBinding = "FSAInstallationType.Description";
@@ -140,8 +140,8 @@ namespace Erp.UI.App.FSAInstallationTypeEntry
             // 
             // lblDescription
             // 
-            resources.ApplyResources(appearance2, "appearance5");
-            this.lblDescription.Appearance = appearance2;
+            resources.ApplyResources(appearance5, "appearance5");
+            this.lblDescription.Appearance = appearance5;
             this.lblDescription.EpiGuid = "77bdd96b-7c51-472a-ab56-68a96dac352d";
             this.lblDescription.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.lblDescription.Location = new System.Drawing.Point(51, 54);
