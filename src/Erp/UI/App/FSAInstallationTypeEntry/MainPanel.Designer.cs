@@ -31,7 +31,7 @@ namespace Erp.UI.App.FSAInstallationTypeEntry
             this.components = new System.ComponentModel.Container();
             Infragistics.Win.UltraWinDock.DockAreaPane dockAreaPane1 = new Infragistics.Win.UltraWinDock.DockAreaPane(Infragistics.Win.UltraWinDock.DockedLocation.DockedTop, new System.Guid("eceb4b81-c928-484d-b02c-ec4b4cbffb75"));
             Infragistics.Win.UltraWinDock.DockableControlPane dockableControlPane1 = new Infragistics.Win.UltraWinDock.DockableControlPane(new System.Guid("47446385-455b-4f81-ad91-16d4d7e886d6"), new System.Guid("00000000-0000-0000-0000-000000000000"), -1, new System.Guid("eceb4b81-c928-484d-b02c-ec4b4cbffb75"), -1);
-            System.ComponentModel.ComponentResourceManager gres = new System.ComponentModel.ComponentResourceManager(typeof(MainPanel));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainPanel));
             Infragistics.Win.UltraWinDock.DockableControlPane dockableControlPane2 = new Infragistics.Win.UltraWinDock.DockableControlPane(new System.Guid("17991e93-6f22-4293-9c00-af276a9f67a5"), new System.Guid("00000000-0000-0000-0000-000000000000"), -1, new System.Guid("eceb4b81-c928-484d-b02c-ec4b4cbffb75"), -1);
             this.detailPanel1 = new Erp.UI.App.FSAInstallationTypeEntry.DetailPanel();
             this.listPanel1 = new Erp.UI.App.FSAInstallationTypeEntry.ListPanel();
@@ -54,12 +54,12 @@ namespace Erp.UI.App.FSAInstallationTypeEntry
             dockableControlPane1.Key = "FSAInstallationTypeDetail";
             dockableControlPane1.OriginalControlBounds = new System.Drawing.Rectangle(488, 112, 488, 192);
             dockableControlPane1.Size = new System.Drawing.Size(448, 314);
-            gres.ApplyResources(dockableControlPane1, "dockableControlPane1");
+            resources.ApplyResources(dockableControlPane1, "dockableControlPane1");
             dockableControlPane2.Control = this.listPanel1;
             dockableControlPane2.Key = "FSAInstallationTypeList";
             dockableControlPane2.OriginalControlBounds = new System.Drawing.Rectangle(64, 232, 520, 352);
             dockableControlPane2.Size = new System.Drawing.Size(448, 314);
-            gres.ApplyResources(dockableControlPane2, "dockableControlPane2");
+            resources.ApplyResources(dockableControlPane2, "dockableControlPane2");
             dockAreaPane1.Panes.AddRange(new Infragistics.Win.UltraWinDock.DockablePaneBase[] {
             dockableControlPane1,
             dockableControlPane2});
