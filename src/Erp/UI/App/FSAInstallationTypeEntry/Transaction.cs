@@ -41,12 +41,12 @@ namespace Erp.UI.App.FSAInstallationTypeEntry {
             adapter.Update();
         }
 
-        protected override void InvokeSearch(SearchOptions o) {
-            this.SearchResult = adapter.InvokeSearch(o);
+        protected override void InvokeSearch(SearchOptions opts) {
+            this.SearchResult = adapter.InvokeSearch(opts);
         }
 
-        protected override void GetByID(string s) {
-            adapter.GetByID(s);
+        protected override void GetByID(string typeCode) {
+            adapter.GetByID(typeCode);
         }
 
         protected override void Delete(DataRow dr) {
